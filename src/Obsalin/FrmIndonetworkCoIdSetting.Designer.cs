@@ -294,7 +294,7 @@ namespace Obsalin
             // 
             BtnReset.ForeColor = Color.White;
             BtnReset.FillHoverColor = Color.FromArgb(155, 200, 161);
-            BtnReset.Location = new Point(164, 319);
+            BtnReset.Location = new Point(12, 288);
             BtnReset.Margin = new Padding(4, 5, 4, 5);
             BtnReset.Name = "BtnReset";
             BtnReset.Size = new Size(112, 40);
@@ -302,6 +302,7 @@ namespace Obsalin
             BtnReset.SymbolSize = 30;
             BtnReset.TabIndex = 9;
             BtnReset.Text = "Reset Default";
+            BtnReset.Click += BtnReset_Click;
             // 
             // IntervalDetailMax
             // 
@@ -523,6 +524,7 @@ namespace Obsalin
             TopMost = true;
             TranslationName = "FormOptions";
             Load += FrmIndonetworkCoIdSetting_Load;
+            btnOK.Click += btnOK_Click;
             Controls.SetChildIndex(BtnReset, 0);
             Controls.SetChildIndex(Tab1, 0);
             Tab1.ResumeLayout(false);
