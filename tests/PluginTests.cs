@@ -1,5 +1,4 @@
 using Obsalin;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static TestHelpers;
@@ -37,17 +36,12 @@ public class PluginTests
         var account = NewAccount();
         var form = new AppPlugin(account, null).PluginForm();
         form.Show();
-        var timer = new Timer { Interval = 100 };
-        timer.Tick += (s, e) =>
+        WhenSettingsOpen(dialog =>
         {
-            var dialog = Application.OpenForms.OfType<FrmIndonetworkCoIdSetting>().FirstOrDefault();
-            if (dialog == null) return;
-            timer.Stop();
             Find<TextBox>(dialog, "Username").Text = "saved-user";
             Find<TextBox>(dialog, "IntervalListMax").Text = "9";
             Find<Button>(dialog, "btnOK").PerformClick();
-        };
-        timer.Start();
+        });
         Find<Button>(form, "BtnSettings").PerformClick();
         form.Close();
 

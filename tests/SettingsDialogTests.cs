@@ -1,4 +1,7 @@
+using Newtonsoft.Json;
 using Obsalin;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static TestHelpers;
@@ -62,8 +65,46 @@ public class SettingsDialogTests
             dialog.Show();
             Find<ComboBox>(dialog, "PhoneFormat").SelectedIndex = 0;
             Find<TextBox>(dialog, "FilterPhoneInitial").Text = "81_2,857";
-            Assert.Equal("812,857", session.Cfg.FilterPhoneInitial);
+            Assert.Equal("812,857", Find<TextBox>(dialog, "FilterPhoneInitial").Text);
             Assert.Equal("812__, 857__, " + CT.Current.PhoneInitial, Find<Label>(dialog, "FilterPhoneInitialInfo").Text);
         }
+    }
+
+    [Fact]
+    public void BadIntervalShowsAnErrorAndKeepsTheDialog_AndCancelLeavesTheSettingsAsTheyWere()
+    {
+        var plugin = new AppPlugin(NewAccount(), null);
+        var form = plugin.PluginForm();
+        var session = plugin.FrmPlugin.Session;
+        string before = JsonConvert.SerializeObject(session.Cfg);
+        bool errorShown = false, openAfterError = false;
+        var closeBox = new Timer { Interval = 100 };
+        closeBox.Tick += (s, e) =>
+        {
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && !(f is FrmIndonetworkCoIdSetting));
+            if (box == null) return;
+            closeBox.Stop();
+            errorShown = true;
+            box.Close();
+        };
+        WhenSettingsOpen(dialog =>
+        {
+            Find<TextBox>(dialog, "Username").Text = "changed";
+            Find<CheckBox>(dialog, "IsSaveOnlyHasPhone").Checked = true;
+            Find<ComboBox>(dialog, "PhoneFormat").SelectedIndex = 0;
+            Find<TextBox>(dialog, "IntervalListMin").Text = "abc";
+            closeBox.Start();
+            Find<Button>(dialog, "btnOK").PerformClick();
+            openAfterError = dialog.Visible;
+            Find<Button>(dialog, "btnCancel").PerformClick();
+        });
+        form.Show();
+        Find<Button>(form, "BtnSettings").PerformClick();
+        form.Close();
+
+        Assert.True(errorShown);
+        Assert.True(openAfterError);
+        Assert.Equal(before, JsonConvert.SerializeObject(session.Cfg));
+        Assert.False(File.Exists(plugin.FrmPlugin.CfgFile));
     }
 }

@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Obsalin;
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -57,5 +58,21 @@ static class TestHelpers
         plugin.Start();
         WaitUntil(() => !plugin.FrmPlugin.Session.IsProcessing);
         Assert.False(plugin.FrmPlugin.Session.IsProcessing);
+    }
+
+    /// <summary>
+    /// Acts on the settings dialog once it is open, from a timer on the test thread.
+    /// </summary>
+    public static void WhenSettingsOpen(Action<FrmIndonetworkCoIdSetting> act)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            var dialog = Application.OpenForms.OfType<FrmIndonetworkCoIdSetting>().FirstOrDefault();
+            if (dialog == null) return;
+            timer.Stop();
+            act(dialog);
+        };
+        timer.Start();
     }
 }

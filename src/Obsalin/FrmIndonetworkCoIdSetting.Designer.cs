@@ -525,8 +525,8 @@ namespace Obsalin
             TranslationName = "FormOptions";
             Load += FrmIndonetworkCoIdSetting_Load;
             btnOK.Click += btnOK_Click;
-            Controls.SetChildIndex(BtnReset, 0);
             Controls.SetChildIndex(Tab1, 0);
+            Controls.SetChildIndex(BtnReset, 0);
             Tab1.ResumeLayout(false);
             TabOptions.ResumeLayout(false);
             TabOptions.PerformLayout();

@@ -1,12 +1,16 @@
+using Newtonsoft.Json;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace Obsalin
 {
     public partial class FrmIndonetworkCoIdSetting : UIEditForm
     {
         private AppSession Session;
+        // What the dialog edits; a successful OK copies it into the session's settings.
+        private AppSettings Cfg = new AppSettings();
         private bool SdhInit = false;
 
         public FrmIndonetworkCoIdSetting(AppSession session)
@@ -23,7 +27,7 @@ namespace Obsalin
 
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Session.Cfg.PhoneFormat = PhoneFormat.Text;
+            Cfg.PhoneFormat = PhoneFormat.Text;
             if (SdhInit) SetFilterPhoneInitial();
         }
 
@@ -42,7 +46,7 @@ namespace Obsalin
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
         {
-            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+            Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -50,8 +54,8 @@ namespace Obsalin
             int ErrorAt = 0;
             try
             {
-                Session.Cfg.PhoneFormat = PhoneFormat.Text;
-                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+                Cfg.PhoneFormat = PhoneFormat.Text;
+                Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
                 ErrorAt = 2;
                 if (IntervalListMin.Text == "") IntervalListMin.Text = "3000";
@@ -66,22 +70,25 @@ namespace Obsalin
                 }
 
                 ErrorAt = 3;
-                Session.Cfg.Username = Username.Text;
-                Session.Cfg.Password = Password.Text.EncryptRSA("");
-                Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
-                Session.Cfg.FilterUrls = FilterUrls.Text;
+                Cfg.Username = Username.Text;
+                Cfg.Password = Password.Text.EncryptRSA("");
+                Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+                Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Cfg.FilterUrls = FilterUrls.Text;
+                JsonConvert.PopulateObject(JsonConvert.SerializeObject(Cfg), Session.Cfg);
 
                 Session.LastUpdate = DateTime.Now;
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
                 App.Debug($"{ErrorAt}; {ex.Message}", "FrmOptions.btnOK_Click");
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
@@ -143,7 +150,7 @@ namespace Obsalin
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("_","");
-                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+                Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {

@@ -1,4 +1,5 @@
 // Stand-in for Sunny.UI's UIEditForm: a plain Form with OK and Cancel buttons along its bottom.
+// Cancel closes it; OK closes it when the form's own Click handler sets DialogResult.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -6,7 +7,7 @@ namespace Sunny.UI
 {
     public class UIEditForm : Form
     {
-        protected Button btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
+        protected Button btnOK = new Button { Name = "btnOK", Text = "OK" };
         protected Button btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
 
         public bool ShowRadius { get; set; }
