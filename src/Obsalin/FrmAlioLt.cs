@@ -17,14 +17,12 @@ namespace Obsalin
     {
         public readonly Account Account;
         public readonly AppSession Session;
-        private readonly dynamic FrmMenu;
         private readonly HttpClient Http = new HttpClient();
         private readonly Random Rnd = new Random();
 
         public FrmAlioLt(Account account, dynamic frmMenu)
         {
             Account = account;
-            FrmMenu = frmMenu;
             var cfg = File.Exists(CfgFile) ? JsonConvert.DeserializeObject<AppSettings>(File.ReadAllText(CfgFile)) : new AppSettings();
             Session = new AppSession(account.Code, account.Name, cfg);
             Disposed += (s, e) => Session.IsStopScroll = true;

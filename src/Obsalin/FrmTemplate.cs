@@ -12,16 +12,12 @@ namespace Obsalin
     /// </summary>
     public partial class FrmTemplate : Form
     {
-        private readonly Account Account;
-        private readonly dynamic FrmMenu;
         private readonly FrmAlioLt FrmPlugin;
         private DateTime LastShown;
 
         public FrmTemplate(Account account, dynamic frmMenu, FrmAlioLt frmPlugin)
         {
             InitializeComponent();
-            Account = account;
-            FrmMenu = frmMenu;
             FrmPlugin = frmPlugin;
             Text = account.Name;
         }
