@@ -53,15 +53,15 @@ namespace Obsalin
             LblSecond3 = new Sunny.UI.UILabel();
             IntervalDetailMin = new Sunny.UI.UITextBox();
             LblIntervalDetail = new Sunny.UI.UILabel();
-            uiLabel1 = new Sunny.UI.UILabel();
+            LblMax2 = new Sunny.UI.UILabel();
             IntervalNextPageMax = new Sunny.UI.UITextBox();
             LblSecond2 = new Sunny.UI.UILabel();
             IntervalNextPageMin = new Sunny.UI.UITextBox();
             LblIntervalNextPage = new Sunny.UI.UILabel();
-            uiLabel7 = new Sunny.UI.UILabel();
+            LblMax1 = new Sunny.UI.UILabel();
             IntervalListMax = new Sunny.UI.UITextBox();
             LblIntervalList = new Sunny.UI.UILabel();
-            uiLabel11 = new Sunny.UI.UILabel();
+            LblMin1 = new Sunny.UI.UILabel();
             IntervalListMin = new Sunny.UI.UITextBox();
             LblSecond1 = new Sunny.UI.UILabel();
             FilterUrls = new Sunny.UI.UITextBox();
@@ -115,7 +115,7 @@ namespace Obsalin
             TabFilters.Controls.Add(IntervalDetailMax);
             TabFilters.Controls.Add(LblIntervalDetail);
             TabFilters.Controls.Add(LblSecond3);
-            TabFilters.Controls.Add(uiLabel1);
+            TabFilters.Controls.Add(LblMax2);
             TabFilters.Controls.Add(IntervalNextPageMax);
             TabFilters.Controls.Add(IntervalNextPageMin);
             TabFilters.Controls.Add(LblSecond2);
@@ -124,8 +124,8 @@ namespace Obsalin
             TabFilters.Controls.Add(IntervalListMin);
             TabFilters.Controls.Add(LblSecond1);
             TabFilters.Controls.Add(LblIntervalList);
-            TabFilters.Controls.Add(uiLabel11);
-            TabFilters.Controls.Add(uiLabel7);
+            TabFilters.Controls.Add(LblMin1);
+            TabFilters.Controls.Add(LblMax1);
             TabFilters.Controls.Add(LblInterval);
             TabFilters.Controls.Add(FilterUrls);
             TabFilters.Controls.Add(LblFilterUrls);
@@ -353,15 +353,15 @@ namespace Obsalin
             LblIntervalDetail.TabIndex = 23;
             LblIntervalDetail.Text = "Get Detail:";
             // 
-            // uiLabel1
+            // LblMax2
             // 
-            uiLabel1.AutoSize = true;
-            uiLabel1.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point);
-            uiLabel1.Location = new Point(202, 127);
-            uiLabel1.Name = "uiLabel1";
-            uiLabel1.Size = new Size(33, 20);
-            uiLabel1.TabIndex = 20;
-            uiLabel1.Text = "Max";
+            LblMax2.AutoSize = true;
+            LblMax2.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point);
+            LblMax2.Location = new Point(202, 127);
+            LblMax2.Name = "LblMax2";
+            LblMax2.Size = new Size(33, 20);
+            LblMax2.TabIndex = 20;
+            LblMax2.Text = "Max";
             // 
             // IntervalNextPageMax
             // 
@@ -412,15 +412,15 @@ namespace Obsalin
             LblIntervalNextPage.TabIndex = 18;
             LblIntervalNextPage.Text = "Next Page:";
             // 
-            // uiLabel7
+            // LblMax1
             // 
-            uiLabel7.AutoSize = true;
-            uiLabel7.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point);
-            uiLabel7.Location = new Point(202, 95);
-            uiLabel7.Name = "uiLabel7";
-            uiLabel7.Size = new Size(33, 20);
-            uiLabel7.TabIndex = 15;
-            uiLabel7.Text = "Max";
+            LblMax1.AutoSize = true;
+            LblMax1.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point);
+            LblMax1.Location = new Point(202, 95);
+            LblMax1.Name = "LblMax1";
+            LblMax1.Size = new Size(33, 20);
+            LblMax1.TabIndex = 15;
+            LblMax1.Text = "Max";
             // 
             // IntervalListMax
             // 
@@ -447,15 +447,15 @@ namespace Obsalin
             LblIntervalList.TabIndex = 13;
             LblIntervalList.Text = "Get List:";
             // 
-            // uiLabel11
+            // LblMin1
             // 
-            uiLabel11.AutoSize = true;
-            uiLabel11.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point);
-            uiLabel11.Location = new Point(148, 95);
-            uiLabel11.Name = "uiLabel11";
-            uiLabel11.Size = new Size(30, 20);
-            uiLabel11.TabIndex = 12;
-            uiLabel11.Text = "Min";
+            LblMin1.AutoSize = true;
+            LblMin1.Font = new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point);
+            LblMin1.Location = new Point(148, 95);
+            LblMin1.Name = "LblMin1";
+            LblMin1.Size = new Size(30, 20);
+            LblMin1.TabIndex = 12;
+            LblMin1.Text = "Min";
             // 
             // IntervalListMin
             // 
@@ -545,14 +545,14 @@ namespace Obsalin
         private Sunny.UI.UILabel LblSecond1;
         private Sunny.UI.UITextBox IntervalListMin;
         private Sunny.UI.UILabel LblIntervalList;
-        private Sunny.UI.UILabel uiLabel11;
+        private Sunny.UI.UILabel LblMin1;
         private Sunny.UI.UITextBox IntervalListMax;
-        private Sunny.UI.UILabel uiLabel7;
+        private Sunny.UI.UILabel LblMax1;
         private Sunny.UI.UITextBox IntervalNextPageMax;
         private Sunny.UI.UILabel LblSecond2;
         private Sunny.UI.UITextBox IntervalNextPageMin;
         private Sunny.UI.UILabel LblIntervalNextPage;
-        private Sunny.UI.UILabel uiLabel1;
+        private Sunny.UI.UILabel LblMax2;
         private Sunny.UI.UITextBox IntervalDetailMax;
         private Sunny.UI.UILabel LblSecond3;
         private Sunny.UI.UITextBox IntervalDetailMin;
