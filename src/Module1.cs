@@ -15,10 +15,9 @@ internal class Module1
         }
 
         StringBuilder result = new StringBuilder();
-        string source = text;
-        for (int index = 0; index < source.Length; index++)
+        for (int index = 0; index < text.Length; index++)
         {
-            char current = source[index];
+            char current = text[index];
             // The int result is cast to char, so only the key's low 16 bits affect the output.
             result.Append((char)(current ^ key));
         }

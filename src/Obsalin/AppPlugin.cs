@@ -24,7 +24,7 @@ namespace Obsalin
         {
             // The separator between code and id comes from SERT, which answers because this call
             // comes from its own assembly.
-            return this.Account.Code + global::Module1.SERT("⥷", 494348630) + this.Account.Id;
+            return this.Account.Code + Module1.SERT("⥷", 494348630) + this.Account.Id;
         }
 
         public FrmTemplate PluginForm()

@@ -372,9 +372,8 @@ public class AppSession
 		Name = name;
 		LastProcess = "";
 		SearchKeyword = "";
-		string s = "\u20CD⃦⃪⃨⃯⃭⃬⃩⃢⃮⃢⃪⃰⃰₣\u20F7\u20F6\u20F1\u20F7⃢⃰";
 		// Category is the only start value computed at runtime rather than given as a literal.
-		Category = Module1.SERT(s, 1526145155);
+		Category = Module1.SERT("\u20CD⃦⃪⃨⃯⃭⃬⃩⃢⃮⃢⃪⃰⃰₣\u20F7\u20F6\u20F1\u20F7⃢⃰", 1526145155);
 		TargetLimit = 10;
 		IsDebug = false;
 		IsLoadImage = false;
